@@ -19,7 +19,7 @@ public class SceneManager : UnityEngine.MonoBehaviour
 	public virtual void Start()
 	{
 		// The label shows a 1-based number, so index 0 reads "[1] " followed by the prefab name.
-		text_fx_name.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("[", (object)(index_fx + 1)), "] "), ((UnityEngine.Object)fx_prefabs[index_fx]).name);
+		text_fx_name.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("[", index_fx + 1), "] "), fx_prefabs[index_fx].name);
 	}
 
 	public virtual void Update()
@@ -37,9 +37,9 @@ public class SceneManager : UnityEngine.MonoBehaviour
 			{
 				// Stepping back from the first effect wraps to the last one, so with 5 prefabs
 				// index 0 becomes 4.
-				index_fx = ((System.Array)fx_prefabs).Length - 1;
+				index_fx = fx_prefabs.Length - 1;
 			}
-			text_fx_name.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("[", (object)(index_fx + 1)), "] "), ((UnityEngine.Object)fx_prefabs[index_fx]).name);
+			text_fx_name.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("[", index_fx + 1), "] "), fx_prefabs[index_fx].name);
 			position = fx_prefabs[index_fx].transform.position;
 			position.x = 0;
 			fx_prefabs[index_fx].transform.position = position;
@@ -50,12 +50,12 @@ public class SceneManager : UnityEngine.MonoBehaviour
 			position.x = -22;
 			fx_prefabs[index_fx].transform.position = position;
 			index_fx++;
-			if (index_fx >= ((System.Array)fx_prefabs).Length)
+			if (index_fx >= fx_prefabs.Length)
 			{
 				// Stepping forward past the last effect wraps to the first one.
 				index_fx = 0;
 			}
-			text_fx_name.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("[", (object)(index_fx + 1)), "] "), ((UnityEngine.Object)fx_prefabs[index_fx]).name);
+			text_fx_name.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("[", index_fx + 1), "] "), fx_prefabs[index_fx].name);
 			position = fx_prefabs[index_fx].transform.position;
 			position.x = 0;
 			fx_prefabs[index_fx].transform.position = position;
